@@ -45,7 +45,7 @@ public class RewardVideoManager : MonoBehaviour
         // Stored so the ad callback credits the amount shown, even if the panel closes before the
         // ad returns.
         PlayerPrefs.SetInt("ReawrdVideoTag", rewardCash);
-        CoinCound.text = rewardCash + string.Empty;
+        CoinCound.text = rewardCash.ToString();
     }
     public void OnClickWatchAd()
     {        
